@@ -1,0 +1,1 @@
+CREATE TABLE Terminal (BankId, DigQRNodeId, MerchantRefID, TerminalTypeId);
