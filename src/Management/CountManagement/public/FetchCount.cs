@@ -26,9 +26,7 @@ namespace SOLRANEX.CountManagement
         }
         protected override void Execute(T requestParameter, R responseParameter)
         {
-            FetchCountRes fetchCountRes = (FetchCountRes)responseParameter;
-
-            fetchCountRes.EntityCount = CountDBHelper.GetEntityCount(requestParameter.Entity, requestParameter.BankId, 0, requestParameter.DigQRNodeId, requestParameter.merchantRefID, null, null, null, requestParameter.TerminalTypeId);
+            responseParameter.EntityCount = CountDBHelper.GetEntityCount(requestParameter.Entity, requestParameter.BankId, 0, requestParameter.DigQRNodeId, requestParameter.merchantRefID, null, null, null, requestParameter.TerminalTypeId);
 
             responseParameter.Success = SuccessEnum.True;
         }
